@@ -1,0 +1,3 @@
+CREATE DATABASE IF NOT EXISTS pmws;
+CREATE USER IF NOT EXISTS 'pmws'@'localhost' IDENTIFIED BY 'pmws';
+GRANT ALL PRIVILEGES ON pmws.* TO 'pmws'@'localhost';

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="cns_pmwsn.PBWS__u_libws" %>
