@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Threading.Tasks;
 using WebService;
 using Xunit;
 
@@ -78,5 +79,32 @@ public class ServiceTests
 		rows = new[] { new str_ds { f01 = "kept" } };
 		Assert.Equal(-1, service.uf_retrieve("SELECT FROM nowhere", ref rows));
 		Assert.Equal("kept", rows[0].f01);
+	}
+
+	[Fact]
+	public async Task RetrieveAsyncRaisesCompletedWithTheRows()
+	{
+		int? code = 0;
+		string text = null;
+		service.uf_connect(ref code, ref text);
+		TaskCompletionSource<uf_retrieveCompletedEventArgs> completed = new TaskCompletionSource<uf_retrieveCompletedEventArgs>();
+		service.uf_retrieveCompleted += (sender, e) => completed.SetResult(e);
+		service.uf_retrieveAsync("SELECT 'x', NULL UNION ALL SELECT 'y', 2", null);
+		uf_retrieveCompletedEventArgs args = await completed.Task;
+		Assert.Equal(2, args.Result);
+		Assert.Equal(new[] { "x", null, "y", "2" },
+			new[] { args.astr_result[0].f01, args.astr_result[0].f02, args.astr_result[1].f01, args.astr_result[1].f02 });
+	}
+
+	[Fact]
+	public void BeginEndBlob4fileGivesTheBytes()
+	{
+		string file = Path.GetTempFileName();
+		File.WriteAllBytes(file, new byte[] { 7, 8, 9 });
+		IAsyncResult call = service.Beginuf_blob4file(file, 0, null, null);
+		int? ret;
+		Assert.Equal(new byte[] { 7, 8, 9 }, service.Enduf_blob4file(call, out ret));
+		Assert.Equal(3, ret);
+		File.Delete(file);
 	}
 }
