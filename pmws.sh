@@ -16,8 +16,7 @@ mariadb < 001_cnspmwsn/pmws.sql
 export MONO_IOMAP=all
 fastcgi-mono-server4 /applications=/pmws:"$PWD/001_cnspmwsn" /socket=tcp:127.0.0.1:9090 & pids+=($!)
 nginx -p "$PWD/" -c nginx.conf & pids+=($!)
-for i in $(seq 60); do curl -sf http://localhost:8080/pmws/u_pmws.asmx?wsdl >/dev/null && break; sleep 1; done
-curl -sf http://localhost:8080/pmws/u_pmws.asmx?wsdl >/dev/null
+timeout 60 bash -c 'until curl -sf http://localhost:8080/pmws/u_pmws.asmx?wsdl >/dev/null; do sleep 1; done'
 if [ "$1" = test ]; then
 	dotnet test tests
 else
