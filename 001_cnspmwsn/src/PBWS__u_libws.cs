@@ -74,7 +74,7 @@ public int uf_retrieve(String as_request, ref str_ds[] astr_result)
 		}
 
 		Activate();
-		PBLong PB__result = PB__NVO.uf_retrieve_2_569730769(as_request__200401210001507001, ref astr_result__200401210001507001);
+		PBLong PB__result = PB__NVO.uf_retrieve(as_request__200401210001507001, ref astr_result__200401210001507001);
 		Deactivate();
 
 		if (astr_result__200401210001507001 == null || astr_result__200401210001507001.Null)

@@ -73,7 +73,7 @@ namespace cns_pmwsn
 			return (PBBoolean)false;
 		}
 
-		public PBLong uf_retrieve_2_569730769(PBString as_request, ref PBArray astr_result)
+		public PBLong uf_retrieve(PBString as_request, ref PBArray astr_result)
 		{
 			PBArray lstr_rows = new PBUnboundedArray(typeof(c__str_ds));
 			try
