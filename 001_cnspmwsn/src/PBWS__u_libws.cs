@@ -57,36 +57,36 @@ public int uf_retrieve(String as_request, ref str_ds[] astr_result)
 	try
 	{
 		Initialize();
-		PBString as_request__200401210001507001;
-		PBArray astr_result__200401210001507001 = new PBUnboundedArray(typeof(c__str_ds));
-		as_request__200401210001507001 = (PBString)as_request;
+		PBString PB__as_request;
+		PBArray PB__astr_result = new PBUnboundedArray(typeof(c__str_ds));
+		PB__as_request = (PBString)as_request;
 
 		if (astr_result == null)
 		{
-			astr_result__200401210001507001.Null = true;
+			PB__astr_result.Null = true;
 		}
 		else
 		{
 			for (int i = 0; i < astr_result.Length; i++)
 			{
-				astr_result__200401210001507001[i + 1] = str_ds.ToPB(this, astr_result[i]);
+				PB__astr_result[i + 1] = str_ds.ToPB(this, astr_result[i]);
 			}
 		}
 
 		Activate();
-		PBLong PB__result = PB__NVO.uf_retrieve(as_request__200401210001507001, ref astr_result__200401210001507001);
+		PBLong PB__result = PB__NVO.uf_retrieve(PB__as_request, ref PB__astr_result);
 		Deactivate();
 
-		if (astr_result__200401210001507001 == null || astr_result__200401210001507001.Null)
+		if (PB__astr_result == null || PB__astr_result.Null)
 		{
 			astr_result = null;
 		}
 		else
 		{
-			astr_result = new str_ds[astr_result__200401210001507001.GetSize()];
-			for (int i = 0; i < astr_result__200401210001507001.GetSize(); i++)
+			astr_result = new str_ds[PB__astr_result.GetSize()];
+			for (int i = 0; i < PB__astr_result.GetSize(); i++)
 			{
-				astr_result[i] = str_ds.FromPB((c__str_ds)astr_result__200401210001507001[astr_result__200401210001507001.GetLowerBound(1) + i]);
+				astr_result[i] = str_ds.FromPB((c__str_ds)PB__astr_result[PB__astr_result.GetLowerBound(1) + i]);
 			}
 		}
 
@@ -106,14 +106,14 @@ public int uf_file2blob(String as_filename, ref byte[] abl_file)
 	try
 	{
 		Initialize();
-		PBString as_filename__200401210001502;
-		PBBlob abl_file__200401210001502;
-		as_filename__200401210001502 = (PBString)as_filename;
-		abl_file__200401210001502 = new PBBlob() { Size = -1, Value = abl_file };
+		PBString PB__as_filename;
+		PBBlob PB__abl_file;
+		PB__as_filename = (PBString)as_filename;
+		PB__abl_file = new PBBlob() { Size = -1, Value = abl_file };
 		Activate();
-		PBLong PB__result = PB__NVO.uf_file2blob(as_filename__200401210001502, ref abl_file__200401210001502);
+		PBLong PB__result = PB__NVO.uf_file2blob(PB__as_filename, ref PB__abl_file);
 		Deactivate();
-		abl_file = abl_file__200401210001502.Value;
+		abl_file = PB__abl_file.Value;
 
 		return (int)PB__result;
 	}
@@ -131,14 +131,14 @@ public byte[] uf_blob4file(String as_filename, ref int al_ret)
 	try
 	{
 		Initialize();
-		PBString as_filename__200401210001502;
-		PBLong al_ret__200401210001502;
-		as_filename__200401210001502 = (PBString)as_filename;
-		al_ret__200401210001502 = (PBLong)al_ret;
+		PBString PB__as_filename;
+		PBLong PB__al_ret;
+		PB__as_filename = (PBString)as_filename;
+		PB__al_ret = (PBLong)al_ret;
 		Activate();
-		PBBlob PB__result = PB__NVO.uf_blob4file(as_filename__200401210001502, ref al_ret__200401210001502);
+		PBBlob PB__result = PB__NVO.uf_blob4file(PB__as_filename, ref PB__al_ret);
 		Deactivate();
-		al_ret = (int)al_ret__200401210001502;
+		al_ret = (int)PB__al_ret;
 
 		return PB__result.Value;
 	}
@@ -156,10 +156,10 @@ public bool uf_fileexists(String as_filename)
 	try
 	{
 		Initialize();
-		PBString as_filename__200401210001502;
-		as_filename__200401210001502 = (PBString)as_filename;
+		PBString PB__as_filename;
+		PB__as_filename = (PBString)as_filename;
 		Activate();
-		PBBoolean PB__result = PB__NVO.uf_fileexists(as_filename__200401210001502);
+		PBBoolean PB__result = PB__NVO.uf_fileexists(PB__as_filename);
 		Deactivate();
 
 		return (bool)PB__result;
@@ -178,15 +178,15 @@ public bool uf_connect(ref int al_sqldbcode, ref String as_sqlerrtext)
 	try
 	{
 		Initialize();
-		PBLong al_sqldbcode__200401210001502;
-		PBString as_sqlerrtext__200401210001502;
-		al_sqldbcode__200401210001502 = (PBLong)al_sqldbcode;
-		as_sqlerrtext__200401210001502 = (PBString)as_sqlerrtext;
+		PBLong PB__al_sqldbcode;
+		PBString PB__as_sqlerrtext;
+		PB__al_sqldbcode = (PBLong)al_sqldbcode;
+		PB__as_sqlerrtext = (PBString)as_sqlerrtext;
 		Activate();
-		PBBoolean PB__result = PB__NVO.uf_connect(ref al_sqldbcode__200401210001502, ref as_sqlerrtext__200401210001502);
+		PBBoolean PB__result = PB__NVO.uf_connect(ref PB__al_sqldbcode, ref PB__as_sqlerrtext);
 		Deactivate();
-		al_sqldbcode = (int)al_sqldbcode__200401210001502;
-		as_sqlerrtext = (string)as_sqlerrtext__200401210001502;
+		al_sqldbcode = (int)PB__al_sqldbcode;
+		as_sqlerrtext = (string)PB__as_sqlerrtext;
 
 		return (bool)PB__result;
 	}
@@ -204,15 +204,15 @@ public bool uf_isconnected(ref int al_sqldbcode, ref String as_sqlerrtext)
 	try
 	{
 		Initialize();
-		PBLong al_sqldbcode__200401210001502;
-		PBString as_sqlerrtext__200401210001502;
-		al_sqldbcode__200401210001502 = (PBLong)al_sqldbcode;
-		as_sqlerrtext__200401210001502 = (PBString)as_sqlerrtext;
+		PBLong PB__al_sqldbcode;
+		PBString PB__as_sqlerrtext;
+		PB__al_sqldbcode = (PBLong)al_sqldbcode;
+		PB__as_sqlerrtext = (PBString)as_sqlerrtext;
 		Activate();
-		PBBoolean PB__result = PB__NVO.uf_isconnected(ref al_sqldbcode__200401210001502, ref as_sqlerrtext__200401210001502);
+		PBBoolean PB__result = PB__NVO.uf_isconnected(ref PB__al_sqldbcode, ref PB__as_sqlerrtext);
 		Deactivate();
-		al_sqldbcode = (int)al_sqldbcode__200401210001502;
-		as_sqlerrtext = (string)as_sqlerrtext__200401210001502;
+		al_sqldbcode = (int)PB__al_sqldbcode;
+		as_sqlerrtext = (string)PB__as_sqlerrtext;
 
 		return (bool)PB__result;
 	}
