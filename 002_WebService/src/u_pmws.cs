@@ -64,8 +64,7 @@ namespace WebService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempurl.org/uf_curdir", RequestNamespace="http://tempurl.org", ResponseNamespace="http://tempurl.org", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string uf_curdir() {
-            object[] results;
-             results = this.Invoke("uf_curdir", new object[0]);
+            object[] results = this.Invoke("uf_curdir", new object[0]);
             return ((string)(results[0]));
         }
         
@@ -76,8 +75,7 @@ namespace WebService {
         
         /// <remarks/>
         public string Enduf_curdir(System.IAsyncResult asyncResult) {
-            object[] results;
-             results = this.EndInvoke(asyncResult);
+            object[] results = this.EndInvoke(asyncResult);
             return ((string)(results[0]));
         }
         
